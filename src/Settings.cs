@@ -195,7 +195,8 @@ namespace CapKey
 
             foreach (DataGridViewRow r in this.dataGridView1.Rows)
             {
-                if (r.Cells[0].Value != null)
+                // A row without a name holds no hotkey; Mono leaves "" in the blank row it starts editing.
+                if (r.Cells[0].Value != null && r.Cells[0].Value.ToString() != "")
                 {
                     // A property whose name starts with "usr_" plus the row's name counts as
                     // existing and the row is skipped. The lookup uses the raw name while new keys
