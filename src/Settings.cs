@@ -198,13 +198,11 @@ namespace CapKey
                 // A row without a name holds no hotkey; Mono leaves "" in the blank row it starts editing.
                 if (r.Cells[0].Value != null && r.Cells[0].Value.ToString() != "")
                 {
-                    // A property whose name starts with "usr_" plus the row's name counts as
-                    // existing and the row is skipped. The lookup uses the raw name while new keys
-                    // use the dashed name, so a name with spaces matches nothing here; a name that
-                    // is a prefix of another already-added name is skipped.
+                    // A property whose name starts with "usr_" plus the row's dashed name and "_"
+                    // counts as existing, so a row whose name was already stored is skipped.
                     var prop = Properties.CustomHooks.Default.Properties.Cast<SettingsProperty>()
                         .Select(x => x.Name)
-                        .Where(x => x.StartsWith("usr_" + r.Cells[0].Value.ToString()))
+                        .Where(x => x.StartsWith("usr_" + r.Cells[0].Value.ToString().Replace(' ', '-') + "_"))
                         .ToList();
 
                     if (prop.Count == 0)
