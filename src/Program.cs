@@ -17,7 +17,7 @@ namespace CapKey
             // current user.config.
             var userConfig = new FileInfo(ConfigurationManager.OpenExeConfiguration(
                 ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath);
-            if (!userConfig.Exists && userConfig.Directory.Parent != null && userConfig.Directory.Parent.Exists)
+            if (!userConfig.Exists && userConfig.Directory.Parent.Exists)
                 DynSettingsController.UpgradeFromPreviousVersion();
             else
                 DynSettingsController.LoadCustomHooks();
