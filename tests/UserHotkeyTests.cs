@@ -18,9 +18,6 @@ namespace CapKey.Tests
             ResetSettings();
         }
 
-        static readonly string Reported = ConfigurationManager.OpenExeConfiguration(
-            ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
-
         static object Hook(string name)
         {
             return Properties.CustomHooks.Default[name];

@@ -12,6 +12,12 @@ namespace CapKey.Tests
     static class Window
     {
         /// <summary>
+        /// The user.config path that ConfigurationManager reports, which the hotkey loading reads.
+        /// </summary>
+        internal static readonly string Reported = ConfigurationManager.OpenExeConfiguration(
+            ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+
+        /// <summary>
         /// Starts a test from the defaults, with no user hotkeys and no user.config at the reported path.
         /// </summary>
         internal static void ResetSettings()
@@ -21,8 +27,7 @@ namespace CapKey.Tests
                 .Where(x => x.Name.StartsWith("usr_")).ToList())
                 Properties.CustomHooks.Default.Properties.Remove(sp.Name);
             Properties.CustomHooks.Default.Reload();
-            var reported = new FileInfo(ConfigurationManager.OpenExeConfiguration(
-                ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath).Directory.Parent;
+            var reported = new FileInfo(Reported).Directory.Parent;
             if (reported.Exists) reported.Delete(true);
         }
 
