@@ -198,11 +198,11 @@ namespace CapKey
                 // A row without a name holds no hotkey; Mono leaves "" in the blank row it starts editing.
                 if (r.Cells[0].Value != null && r.Cells[0].Value.ToString() != "")
                 {
-                    // A property whose name starts with "usr_" plus the row's dashed name and "_"
-                    // counts as existing, so a row whose name was already stored is skipped.
+                    // A "usr_<dashed name>_Name" property means the row's name was already stored,
+                    // so the row is skipped.
                     var prop = Properties.CustomHooks.Default.Properties.Cast<SettingsProperty>()
                         .Select(x => x.Name)
-                        .Where(x => x.StartsWith("usr_" + r.Cells[0].Value.ToString().Replace(' ', '-') + "_"))
+                        .Where(x => x == "usr_" + r.Cells[0].Value.ToString().Replace(' ', '-') + "_Name")
                         .ToList();
 
                     if (prop.Count == 0)

@@ -51,6 +51,7 @@ namespace CapKey.Tests
             grid.Rows.Add("My Hook", "CTRL+F5");
             grid.Rows.Add("Other", "F7");
             grid.Rows.Add("Foobar", "F6");
+            grid.Rows.Add("Foo_Bar", "F11");
             grid.Rows.Add("Foo", "SHIFT+F2");
             grid.Rows.Add("My Hook", "F8");
 
@@ -60,8 +61,9 @@ namespace CapKey.Tests
             Assert.Equal(new object[] { "My Hook", "CTRL+F5", Keys.F5, ModifierKeys.Control },
                 new[] { Hook("usr_My-Hook_Name"), Hook("usr_My-Hook_String"), Hook("usr_My-Hook_Hook"), Hook("usr_My-Hook_Mod") });
             Assert.Equal(new object[] { Keys.F7, ModifierKeys.None }, new[] { Hook("usr_Other_Hook"), Hook("usr_Other_Mod") });
-            Assert.Equal(new object[] { Keys.F6, Keys.F2, ModifierKeys.Shift }, new[] { Hook("usr_Foobar_Hook"), Hook("usr_Foo_Hook"), Hook("usr_Foo_Mod") });
-            Assert.Equal(16, Properties.CustomHooks.Default.Properties.Cast<SettingsProperty>().Count(x => x.Name.StartsWith("usr_")));
+            Assert.Equal(new object[] { Keys.F6, Keys.F11, Keys.F2, ModifierKeys.Shift },
+                new[] { Hook("usr_Foobar_Hook"), Hook("usr_Foo_Bar_Hook"), Hook("usr_Foo_Hook"), Hook("usr_Foo_Mod") });
+            Assert.Equal(20, Properties.CustomHooks.Default.Properties.Cast<SettingsProperty>().Count(x => x.Name.StartsWith("usr_")));
         }
 
         [Fact]
