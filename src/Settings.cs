@@ -282,8 +282,9 @@ namespace CapKey
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
             // Pressing a modifier on its own (Ctrl, Shift or Alt, which reports as Menu) is
-            // ignored, so the field waits for the non-modifier key of the combination.
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            // ignored, so the field waits for the non-modifier key of the combination. A key
+            // pressed with more than one modifier is ignored too.
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 if (e.Modifiers == Keys.None)
                 {
@@ -306,9 +307,7 @@ namespace CapKey
                     textBox1.Text = "ALT+" + keyChar;
                 }
 
-                // Only a completed combination is stored; if e.Modifiers held more than one
-                // modifier, the text is left as it was but the key is still stored with no
-                // modifier.
+                // Only a completed combination is stored, together with the text it shows.
                 this.jHooks["hotkey"] = new JArray { e.KeyCode, modKey };
             }
             // Suppressing the key press stops the typed character from being inserted, so the text
@@ -322,7 +321,7 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 if (e.Modifiers == Keys.None)
                 {
@@ -381,6 +380,7 @@ namespace CapKey
             {
                 this.textBox_savePath.Text = dlg.SelectedPath;
             }
+            dlg.Dispose();
         }
 
         private void checkBox_autoExport_CheckedChanged(object sender, EventArgs e)
@@ -409,7 +409,7 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 modKey = show_hotkey(this.textBox_cl1_hotkey, e, modKey, keyChar);
                 this.jHooks["cHook1"] = new JArray { e.KeyCode, modKey };
@@ -423,7 +423,7 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 modKey = show_hotkey(this.textBox_cl2_hotkey, e, modKey, keyChar);
                 this.jHooks["cHook2"] = new JArray { e.KeyCode, modKey };
@@ -437,7 +437,7 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 modKey = show_hotkey(this.textBox_cl3_hotkey, e, modKey, keyChar);
                 this.jHooks["cHook3"] = new JArray { e.KeyCode, modKey };
@@ -451,7 +451,7 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 modKey = show_hotkey(this.textBox_cl4_hotkey, e, modKey, keyChar);
                 this.jHooks["cHook4"] = new JArray { e.KeyCode, modKey };
@@ -465,7 +465,7 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 modKey = show_hotkey(this.textBox_cl5_hotkey, e, modKey, keyChar);
                 this.jHooks["cHook5"] = new JArray { e.KeyCode, modKey };
@@ -479,12 +479,22 @@ namespace CapKey
             string keyChar = kc.ConvertToString(e.KeyCode);
             ModifierKeys modKey = CapKey.ModifierKeys.None;
 
-            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
+            if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu && single_modifier(e))
             {
                 modKey = show_hotkey(this.textBox_cl6_hotkey, e, modKey, keyChar);
                 this.jHooks["cHook6"] = new JArray { e.KeyCode, modKey };
             }
             e.SuppressKeyPress = true;
+        }
+
+        /// <summary>
+        /// True when the key was pressed with no modifier or with one, the only forms a hotkey is
+        /// shown and stored in.
+        /// </summary>
+        private static bool single_modifier(KeyEventArgs e)
+        {
+            return e.Modifiers == Keys.None || e.Modifiers == Keys.Shift
+                || e.Modifiers == Keys.Control || e.Modifiers == Keys.Alt;
         }
 
         /// <summary>

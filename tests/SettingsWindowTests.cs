@@ -43,6 +43,8 @@ namespace CapKey.Tests
             Press(form, "textBox1", Keys.F5 | Keys.Control);
             Press(form, "textBox2", Keys.F6 | Keys.Alt);
             Press(form, "textBox_cl2_hotkey", Keys.F3 | Keys.Shift);
+            Press(form, "textBox1", Keys.F7 | Keys.Control | Keys.Shift);
+            Press(form, "textBox_cl2_hotkey", Keys.F4 | Keys.Control | Keys.Alt);
             Assert.Equal("CTRL+F5", Control<TextBox>(form, "textBox1").Text);
             Assert.Equal("ALT+F6", Control<TextBox>(form, "textBox2").Text);
             Assert.Equal("SHIFT+F3", Control<TextBox>(form, "textBox_cl2_hotkey").Text);
