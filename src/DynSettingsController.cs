@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using Newtonsoft.Json;
 
 namespace CapKey
 {
@@ -34,9 +33,9 @@ namespace CapKey
             // version makes this throw. Only versions strictly below the running one qualify, and
             // the highest of those wins.
             var oldConfDir = configDir.Parent.GetDirectories()
-                .Select(dir => new { dir, dirVer = new { dir, ver = new Version(dir.Name) } })
-                .Where(e => e.dirVer.ver < currentVersion)
-                .OrderByDescending(e => e.dirVer.ver)
+                .Select(dir => new { dir, ver = new Version(dir.Name) })
+                .Where(e => e.ver < currentVersion)
+                .OrderByDescending(e => e.ver)
                 .Select(e => e.dir).FirstOrDefault();
 
             if (oldConfDir == null) return;

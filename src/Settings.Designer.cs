@@ -1,5 +1,3 @@
-using System;
-
 namespace CapKey
 {
     internal partial class Settings
