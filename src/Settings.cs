@@ -592,12 +592,11 @@ namespace CapKey
         {
             KeysConverter kc = new KeysConverter();
             string keyChar = kc.ConvertToString(e.KeyCode);
-            ModifierKeys modKey = CapKey.ModifierKeys.None;
 
             // The grid only records the display text; the key and modifier for a grid row are
             // parsed back from that text when saving.
             if (e.KeyCode != Keys.ControlKey && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.Menu)
-                modKey = this.show_hotkey((DataGridViewTextBoxEditingControl)sender, e, modKey, keyChar);
+                this.show_hotkey((DataGridViewTextBoxEditingControl)sender, e, CapKey.ModifierKeys.None, keyChar);
 
             e.SuppressKeyPress = true;
         }
